@@ -1,0 +1,34 @@
+internal unsafe partial class Module1
+{
+    internal static unsafe void ReleaseHandle(Native.SCA.ScaCollar* n)
+    {
+        // The wrapper's first eight bytes hold the native handle; zero means none is held, so no
+        // release happens.
+        ulong t = (ulong)(*(long*)n);
+        
+        if (t != 0ul)
+        {
+            kis(t);
+        }
+    }
+    
+    internal static unsafe void ReleasePlotEntListHandle(Native.fenlevel.post.ResVis.RVTrgtPlotEntList* n)
+    {
+        ulong t = (ulong)(*(long*)n);
+        
+        if (t != 0ul)
+        {
+            kca(t);
+        }
+    }
+    
+    internal static unsafe void ReleaseSessionHandle(Native.SCA.ScaPin* n)
+    {
+        ulong t = (ulong)(*(long*)n);
+        
+        if (t != 0ul)
+        {
+            kit(t);
+        }
+    }
+}
