@@ -152,38 +152,38 @@ internal partial class Module1
     /// bool would also read three bytes the native side never set, so false could come back as
     /// true.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsStreamGood(std.ios_base* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int GetStreamFlags(std.ios_base* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe long GetStreamPosition(std.ios_base* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe long SetStreamPosition(std.ios_base* p0, long p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int AppendByte(std.ap* p0, sbyte p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe std.ao* ResetAppender(std.ao* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe std.ao* PushByte(std.ao* p0, sbyte p1);
@@ -192,22 +192,22 @@ internal partial class Module1
     /// p1 must point at native or pinned memory holding at least p2 bytes. A managed array has to
     /// be fixed for the whole call, or the collector may move it while native code reads it.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe long AppendBytes(std.ap* p0, sbyte* p1, long p2);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe sbyte SetFlagByte(std.aq* p0, sbyte p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe sbyte GetFlagByte(std.aq* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe std.ap* GetBufferA(std.aq* p0);
@@ -216,17 +216,17 @@ internal partial class Module1
     /// The bool parameter uses U1 for the same reason as one-byte returns: the native side reads
     /// exactly one byte.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void SetBufferMode(std.aq* p0, int p1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void CloseAppender(std.ao* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe std.ao* GetBufferB(std.aq* p0);
@@ -234,7 +234,7 @@ internal partial class Module1
     /// <summary>
     /// Does not return. Code placed after a call to it, including cleanup, never runs.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void _invalid_parameter_noinfo_noreturn();
@@ -243,7 +243,7 @@ internal partial class Module1
     /// Gives the byte size of the buffer that __CxxRegisterExceptionObject fills. A smaller buffer
     /// is overrun.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern int __CxxQueryExceptionSize();
@@ -253,12 +253,12 @@ internal partial class Module1
     /// and _Y must stay valid until a handler takes the exception; _Y describes the type that catch
     /// clauses match against.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void _CxxThrowException(void* _X, _s__ThrowInfo* _Y);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int __CxxDetectRethrow(void* ExAddr);
@@ -267,17 +267,17 @@ internal partial class Module1
     /// Must run on every exit path from the handler that registered the buffer, including a
     /// rethrow. Skipping it leaves the exception object alive and the handler state registered.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void __CxxUnregisterExceptionObject(void* obj, int p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int __CxxExceptionFilter(void* ExPtr, void* Code, int frameAddress, void* p3);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ReleaseResult(SCA.SCAResult_20_2* p0);
@@ -294,27 +294,27 @@ internal partial class Module1
     /// Every target filled here must later go to __std_exception_destroy exactly once. Otherwise
     /// the message data it holds is never released.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void FreeCharBuffer(sbyte* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void FreeSecondaryBuffer(sbyte* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void ReleaseLocks();
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -332,7 +332,7 @@ internal partial class Module1
     /// Each successful registration on a buffer must be matched by one
     /// __CxxUnregisterExceptionObject on that same buffer.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int __CxxRegisterExceptionObject(void* ExAddr, void* args);
@@ -341,7 +341,7 @@ internal partial class Module1
     /// Unlike memcpy, the source and destination may overlap. _Size counts bytes, not elements:
     /// moving 3 ulongs takes 24. The return value is _Dst.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void* memmove(void* _Dst, void* _Src, ulong _Size);
@@ -350,12 +350,12 @@ internal partial class Module1
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ClearMemory(void* p0, ulong p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void __std_exception_destroy(__std_exception_data* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe icu_58.UnicodeString* CloneUnicodeString(icu_58.UnicodeString* p0);
@@ -388,7 +388,7 @@ internal partial class Module1
     /// Message and file are passed with no length, so both must be NUL-terminated UTF-16. _Line is
     /// the source line shown in the report.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void _wassert(char* _Message, char* _File, uint _Line);
@@ -397,122 +397,122 @@ internal partial class Module1
     /// Nonzero means another thread ran; zero means none was ready. A spin loop that gets zero
     /// repeatedly may need Sleep to let lower-priority threads progress.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern int SwitchToThread();
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void GetTypeCodeByRange(ulong p0, ulong p1, SCA.SCATypeCode_20_2* p2);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ClearResult(SCA.SCAResult_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* DuplicateTypeCode(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* CloneTypeCode(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void FreeRawBlock(void* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void* AllocateRawBlock();
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* AssignTypeCode(SCA.SCATypeCode_20_2* p0, StdAllocatorRef* p1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* ReleaseTypeCodeA(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* ReleaseTypeCodeB(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* ReleaseTypeCodeC(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ReleaseUserException(SCA.SCAUserException_20* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void AssignUserException(SCA.SCAUserException_20* p0, SCA.SCAException_20* p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* NextTypeCode(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* PreviousTypeCode(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCASystemException_20* InitSystemException(SCA.SCASystemException_20* p0, int p1, StdAllocatorRef* Error, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsLibraryErr);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ReleaseSystemException(SCA.SCASystemException_20* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* GetTypeCodeOwner(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCAException_20* AssignException(SCA.SCAException_20* p0, SCA.SCAException_20* p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ReleaseException(SCA.SCAException_20* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCAResult_20_2* ExtractResult(SCA.SCAException_20* p0, SCA.SCAResult_20_2* p1, StdAllocatorRef* wcsMsg);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ResetException(SCA.SCAException_20* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe icu_58.UnicodeString* JoinUnicodeStrings(icu_58.UnicodeString* p0, icu_58.UnicodeString* p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe icu_58.UnicodeString* MergeUnicodeStrings(icu_58.UnicodeString* p0, icu_58.UnicodeString* p1);
@@ -522,32 +522,32 @@ internal partial class Module1
     /// characters: "héllo" is 5, and a character outside the Basic Multilingual Plane adds 2. The
     /// flag goes across as one signed byte, and p2 must stay pinned while native code uses it.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe icu_58.UnicodeString* InitUnicodeStringFromChars(icu_58.UnicodeString* p0, sbyte p1, char* p2, int p3);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void DestroyUnicodeString(icu_58.UnicodeString* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* ReleaseTypeCodeD(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* ReleaseTypeCodeE(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ReleaseAny(SCA.SCAAny_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* CopyTypeCode(SCA.SCATypeCode_20_2* p0);
@@ -556,47 +556,47 @@ internal partial class Module1
     /// Reached when a pure virtual slot is called, as can happen during construction or destruction
     /// of a native object. Treat reaching it as fatal.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern int _purecall();
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe icu_58.UnicodeString* AppendUnicodeString(icu_58.UnicodeString* p0, icu_58.UnicodeString* p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* ReleaseTypeCodeF(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCATypeCode_20_2* ReleaseTypeCodeG(SCA.SCATypeCode_20_2* p0);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCAUserException_20* SetUserExceptionFlag(SCA.SCAUserException_20* p0, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsMsg);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe StdAllocatorRef* GetExceptionMessage(SCA.SCAException_20* p0, StdAllocatorRef* p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void SetExceptionMessage(SCA.SCAException_20* p0, StdAllocatorRef* p1);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void CopyExceptionWithFlag(SCA.SCAException_20* p0, SCA.SCAException_20* p1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool ownsLibraryErr);
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe SCA.SCAException_20* GetExceptionOwner(SCA.SCAException_20* p0);
@@ -609,7 +609,7 @@ internal partial class Module1
     /// Runs exit-time cleanup, such as registered exit functions and static destructors, without
     /// ending the process. Anything those destructors owned must not be used after this call.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void _cexit();
@@ -619,7 +619,7 @@ internal partial class Module1
     /// parameter is uint, so an int -1 cast to it becomes 4294967295, the infinite wait, and never
     /// returns.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void Sleep(uint _Duration);
@@ -627,7 +627,7 @@ internal partial class Module1
     /// <summary>
     /// Ends the process without returning, and exit-time cleanup is not run.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void abort();
@@ -641,7 +641,7 @@ internal partial class Module1
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void __security_init_cookie();
 
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
@@ -650,7 +650,7 @@ internal partial class Module1
     /// Does not return. C++ calls it when an exception cannot be handled, for instance one escaping
     /// a destructor during unwinding.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="")]
+    [System.Runtime.InteropServices.DllImportAttribute("IDLTypesDotNet.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern void terminate();
