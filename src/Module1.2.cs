@@ -31,4 +31,23 @@ internal unsafe partial class Module1
             kit(t);
         }
     }
+    
+    /// <summary>
+    /// A wrapper holds its managed object as gcroot does, by a GCHandle in its first eight bytes;
+    /// t is that handle's IntPtr value. Freeing it lets the object be collected.
+    /// </summary>
+    internal static void kis(ulong t)
+    {
+        System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)(long)t).Free();
+    }
+    
+    internal static void kca(ulong t)
+    {
+        System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)(long)t).Free();
+    }
+    
+    internal static void kit(ulong t)
+    {
+        System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)(long)t).Free();
+    }
 }
