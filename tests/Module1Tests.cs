@@ -1,6 +1,6 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Threading;
 using Xunit;
 
 public unsafe class Module1Tests
@@ -34,11 +34,21 @@ public unsafe class Module1Tests
         Module1.ReleaseSessionHandle(&pin);
     }
 
-    [MethodImpl(MethodImplOptions.NoInlining)]
     private static WeakReference Hold(out long handle)
     {
-        var target = new object();
-        handle = GCHandle.ToIntPtr(GCHandle.Alloc(target)).ToInt64();
-        return new WeakReference(target);
+        WeakReference weak = null;
+        long held = 0;
+        // Made on a thread of its own: Mono scans stacks conservatively, and a stale slot on this
+        // thread's stack could keep the object alive through the collection.
+        var thread = new Thread(() =>
+        {
+            var target = new object();
+            held = GCHandle.ToIntPtr(GCHandle.Alloc(target)).ToInt64();
+            weak = new WeakReference(target);
+        });
+        thread.Start();
+        thread.Join();
+        handle = held;
+        return weak;
     }
 }
