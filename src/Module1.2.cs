@@ -43,11 +43,11 @@ internal unsafe partial class Module1
     
     internal static void kca(ulong t)
     {
-        System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)(long)t).Free();
+        kis(t);
     }
     
     internal static void kit(ulong t)
     {
-        System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)(long)t).Free();
+        kis(t);
     }
 }
