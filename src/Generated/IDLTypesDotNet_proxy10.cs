@@ -36,9 +36,10 @@ namespace Generated
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void  Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
         {
-            // Each call runs exactly one cleanup step. True, the explicit Dispose path, runs only
-            // DisposeManagedResources; false runs only ReleaseNativeResources. The flag is
-            // marshaled as a single byte to match a one-byte native bool.
+            // Each call takes exactly one branch. True, the explicit Dispose path, calls
+            // DisposeManagedResources, which also runs ReleaseNativeResources; false, the finalizer
+            // path, runs only ReleaseNativeResources. The flag is marshaled as a single byte to
+            // match a one-byte native bool.
             if(A_0)
             {
                 DisposeManagedResources();
@@ -80,8 +81,8 @@ namespace Generated
         
 
         /// <summary>
-        /// Same split as the first proxy: true runs only managed cleanup, false only native
-        /// release, never both in one call.
+        /// Same split as the first proxy: true runs managed cleanup, which also releases the native
+        /// interface; false runs only the native release.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void  Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
@@ -122,8 +123,8 @@ namespace Generated
         
 
         /// <summary>
-        /// True runs only managed cleanup and false only native release; the U1 flag keeps the
-        /// native one-byte bool layout.
+        /// True runs managed cleanup, which also releases native state, and false only native
+        /// release; the U1 flag keeps the native one-byte bool layout.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void  Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
@@ -165,7 +166,8 @@ namespace Generated
         
 
         /// <summary>
-        /// Exactly one branch runs per call, so managed and native cleanup are never combined here.
+        /// Exactly one branch runs per call; the true branch's managed cleanup also releases native
+        /// state.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void  Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
@@ -206,7 +208,8 @@ namespace Generated
         
 
         /// <summary>
-        /// True disposes managed state only; false releases native state only.
+        /// True disposes managed state and then releases native state; false releases native state
+        /// only.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void  Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
@@ -289,7 +292,7 @@ namespace Generated
         
 
         /// <summary>
-        /// True runs only DisposeManagedResources; false runs only ReleaseNativeResources.
+        /// True calls only DisposeManagedResources; false calls only ReleaseNativeResources.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void  Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
@@ -369,7 +372,8 @@ namespace Generated
         
 
         /// <summary>
-        /// True disposes managed state only; false releases native state only.
+        /// True disposes managed state and then releases native state; false releases native state
+        /// only.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void  Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
@@ -449,7 +453,8 @@ namespace Generated
         
 
         /// <summary>
-        /// True runs managed cleanup only; false runs native release only.
+        /// True runs managed cleanup, which also releases native state; false runs native release
+        /// only.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void  Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
@@ -529,7 +534,8 @@ namespace Generated
         
 
         /// <summary>
-        /// True disposes managed state only; false releases native state only.
+        /// True disposes managed state and then releases native state; false releases native state
+        /// only.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void  Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
