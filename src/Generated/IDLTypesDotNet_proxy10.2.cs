@@ -30,10 +30,10 @@ namespace Generated
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
       if (A_0) {
-        pvr();
+        DisposeManagedResources();
       }
       else {
-        pvs();
+        ReleaseNativeResources();
       }
     }
 
@@ -62,10 +62,10 @@ namespace Generated
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
       if (A_0) {
-        pvt();
+        DisposeManagedResources();
       }
       else {
-        pvu();
+        ReleaseNativeResources();
       }
     }
 
@@ -93,10 +93,10 @@ namespace Generated
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
       if (A_0) {
-        pvv();
+        DisposeManagedResources();
       }
       else {
-        pvw();
+        ReleaseNativeResources();
       }
     }
 
@@ -123,10 +123,10 @@ namespace Generated
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
       if (A_0) {
-        pvx();
+        DisposeManagedResources();
       }
       else {
-        pvy();
+        ReleaseNativeResources();
       }
     }
 
@@ -153,10 +153,10 @@ namespace Generated
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
       if (A_0) {
-        pvz();
+        DisposeManagedResources();
       }
       else {
-        pwa();
+        ReleaseNativeResources();
       }
     }
 
@@ -183,10 +183,10 @@ namespace Generated
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
       if (A_0) {
-        pwb();
+        DisposeManagedResources();
       }
       else {
-        pwc();
+        ReleaseNativeResources();
       }
     }
 
@@ -213,10 +213,10 @@ namespace Generated
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
       if (A_0) {
-        pwd();
+        DisposeManagedResources();
       }
       else {
-        pwe();
+        ReleaseNativeResources();
       }
     }
 

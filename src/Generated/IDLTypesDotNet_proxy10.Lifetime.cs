@@ -384,12 +384,12 @@ namespace Generated
             Dispose(false);
         }
 
-        private void pvr()
+        private void DisposeManagedResources()
         {
-            pvs();
+            ReleaseNativeResources();
         }
 
-        private void pvs()
+        private void ReleaseNativeResources()
         {
             if (m_inf != null)
             {
@@ -412,12 +412,12 @@ namespace Generated
             Dispose(false);
         }
 
-        private void pvt()
+        private void DisposeManagedResources()
         {
-            pvu();
+            ReleaseNativeResources();
         }
 
-        private void pvu()
+        private void ReleaseNativeResources()
         {
             if (m_inf != null)
             {
@@ -440,12 +440,12 @@ namespace Generated
             Dispose(false);
         }
 
-        private void pvv()
+        private void DisposeManagedResources()
         {
-            pvw();
+            ReleaseNativeResources();
         }
 
-        private void pvw()
+        private void ReleaseNativeResources()
         {
             if (m_inf != null)
             {
@@ -468,12 +468,12 @@ namespace Generated
             Dispose(false);
         }
 
-        private void pvx()
+        private void DisposeManagedResources()
         {
-            pvy();
+            ReleaseNativeResources();
         }
 
-        private void pvy()
+        private void ReleaseNativeResources()
         {
             if (m_inf != null)
             {
@@ -496,12 +496,12 @@ namespace Generated
             Dispose(false);
         }
 
-        private void pvz()
+        private void DisposeManagedResources()
         {
-            pwa();
+            ReleaseNativeResources();
         }
 
-        private void pwa()
+        private void ReleaseNativeResources()
         {
             if (m_inf != null)
             {
@@ -524,12 +524,12 @@ namespace Generated
             Dispose(false);
         }
 
-        private void pwb()
+        private void DisposeManagedResources()
         {
-            pwc();
+            ReleaseNativeResources();
         }
 
-        private void pwc()
+        private void ReleaseNativeResources()
         {
             if (m_inf != null)
             {
@@ -552,12 +552,12 @@ namespace Generated
             Dispose(false);
         }
 
-        private void pwd()
+        private void DisposeManagedResources()
         {
-            pwe();
+            ReleaseNativeResources();
         }
 
-        private void pwe()
+        private void ReleaseNativeResources()
         {
             if (m_inf != null)
             {
