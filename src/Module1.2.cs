@@ -8,7 +8,7 @@ internal unsafe partial class Module1
         
         if (t != 0ul)
         {
-            kis(t);
+            FreeGCHandle(t);
         }
     }
     
@@ -18,7 +18,7 @@ internal unsafe partial class Module1
         
         if (t != 0ul)
         {
-            kca(t);
+            FreeGCHandle(t);
         }
     }
     
@@ -28,26 +28,16 @@ internal unsafe partial class Module1
         
         if (t != 0ul)
         {
-            kit(t);
+            FreeGCHandle(t);
         }
     }
     
     /// <summary>
     /// A wrapper holds its managed object as gcroot does, by a GCHandle in its first eight bytes;
-    /// t is that handle's IntPtr value. Freeing it lets the object be collected.
+    /// handle is that GCHandle's IntPtr value. Freeing it lets the object be collected.
     /// </summary>
-    internal static void kis(ulong t)
+    internal static void FreeGCHandle(ulong handle)
     {
-        System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)(long)t).Free();
-    }
-    
-    internal static void kca(ulong t)
-    {
-        kis(t);
-    }
-    
-    internal static void kit(ulong t)
-    {
-        kis(t);
+        System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)(long)handle).Free();
     }
 }
